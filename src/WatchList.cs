@@ -45,11 +45,10 @@ namespace ZalleDor
                     foreach (string i in FileFunctions.ReadAsciiFile(_logbookpath, true))
                     {
                         VariablesWatchListRecords _olw = new VariablesWatchListRecords();
-                        // Each line needs at least two comma fields; a shorter line throws, and
-                        // rows read before it stay loaded.
+                        // A line with no comma holds the call alone and is loaded with an empty note.
                         List<string> _fields = StringFunctions.ParseCommaDelimitedData(i);
                         _olw.Call = _fields[0];
-                        _olw.Description = _fields[1];
+                        _olw.Description = _fields.Count > 1 ? _fields[1] : "";
                         WatchListRecords.WatchlistRecords.Add(_olw);
                     }
                 }

@@ -21,10 +21,11 @@ namespace ZalleDor.Tests
         [Fact]
         public void LoadsWatchListAndFindsCalls()
         {
-            Load("W9XYZ,Old friend\n\nK1ABC,\"Boston, MA\"\n");
+            Load("W9XYZ,Old friend\n\nN1ONE\nK1ABC,\"Boston, MA\"\n");
             Assert.Equal("Old friend", WatchList.SearchWatchList("W9XYZ"));
             Assert.Equal("Boston, MA", WatchList.SearchWatchList("K1ABC"));
             Assert.True(WatchList.SearchWatchListBool("K1ABC"));
+            Assert.True(WatchList.SearchWatchListBool("N1ONE"));
             Assert.Equal("", WatchList.SearchWatchList("N0CALL"));
             Assert.False(WatchList.SearchWatchListBool("N0CALL"));
         }
