@@ -44,12 +44,12 @@ namespace ZalleDor
                 {
                     foreach (string i in FileFunctions.ReadAsciiFile(_logbookpath, true))
                     {
-                        VariablesWatchListRecords _olw = new VariablesWatchListRecords();
+                        VariablesWatchListRecords _record = new VariablesWatchListRecords();
                         // A line with no comma holds the call alone and is loaded with an empty note.
                         List<string> _fields = StringFunctions.ParseCommaDelimitedData(i);
-                        _olw.Call = _fields[0];
-                        _olw.Description = _fields.Count > 1 ? _fields[1] : "";
-                        WatchListRecords.WatchlistRecords.Add(_olw);
+                        _record.Call = _fields[0];
+                        _record.Description = _fields.Count > 1 ? _fields[1] : "";
+                        WatchListRecords.WatchlistRecords.Add(_record);
                     }
                 }
             }
